@@ -8,6 +8,14 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace ClassroomAIBlokker
 {
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+
     // Status response: domeinen + IPs + IP-ranges
     public class StatusResponse
     {
